@@ -125,13 +125,12 @@ namespace UnInstall.Tests
                     Get<RadioButton>(form, "radioTransfert").Checked = true;
                     Get<Button>(form, "bnLicenseManager").PerformClick();
                     Assert.True(form.Visible);
-                    form.Close();
                 }
                 else
                 {
                     shown.Add(form.Text);
-                    form.Close();
                 }
+                form.Close();
             });
             Assert.Equal(new[] { "Error" }, shown);
         }
