@@ -55,11 +55,12 @@ namespace UnInstall
             UpdateInterface();
         }
 
+        // Made once per form: UpdateInterface runs on every radio change and only swaps the labels between these two.
+        readonly Font FormFontBold = new System.Drawing.Font("Microsoft Sans Serif", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold))));
+        readonly Font FormFont = new System.Drawing.Font("Microsoft Sans Serif", 9F);            
+
         void UpdateInterface()
         {
-            Font FormFontBold = new System.Drawing.Font("Microsoft Sans Serif", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold))));
-            Font FormFont = new System.Drawing.Font("Microsoft Sans Serif", 9F);            
-
             if (radioReInstall.Checked == true)
             {
                 lblReInstall.Font = FormFontBold;
