@@ -56,7 +56,7 @@ namespace UnInstall
         }
 
         // Made once per form: UpdateInterface runs on every radio change and only swaps the labels between these two.
-        readonly Font FormFontBold = new System.Drawing.Font("Microsoft Sans Serif", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold))));
+        readonly Font FormFontBold = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold);
         readonly Font FormFont = new System.Drawing.Font("Microsoft Sans Serif", 9F);            
 
         void UpdateInterface()
