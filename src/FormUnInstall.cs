@@ -94,8 +94,8 @@ namespace UnInstall
         /// </summary>
         void BnLicenseManagerClick(object sender, EventArgs e)
         {
-            string TempDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            FileInfo fic = new FileInfo(TempDirectory + "\\UpgradeWizard.exe");
+            string ExeDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+            FileInfo fic = new FileInfo(ExeDirectory + "\\UpgradeWizard.exe");
             if (fic.Exists == true)
             {
                 Process.Start(fic.FullName);
